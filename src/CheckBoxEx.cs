@@ -50,7 +50,7 @@ namespace TaltaRex
                 ButtonState.Checked : ButtonState.Normal);
             SizeF sz = e.Graphics.MeasureString(this.Text, this.Font);
             
-            e.Graphics.DrawString(this.Text, this.Font, new SolidBrush(Color.Black),
+            e.Graphics.DrawString(this.Text, this.Font, Brushes.Black,
                 new PointF(boxsz, sz.Height < boxsz ? (boxsz - sz.Height) / 2 : 0));
         }
     }
